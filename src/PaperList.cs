@@ -123,6 +123,7 @@ namespace ixvanix
             // Tag holds the paper number as text; non-numeric text throws.
             Exam em = new Exam(Convert.ToInt32(pb.Tag));
             em.ShowDialog();
+            em.Dispose();
         }
         
         //退出

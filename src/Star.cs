@@ -115,18 +115,21 @@ namespace ixvanix
         {
             PaperList paperlist = new PaperList();
             paperlist.ShowDialog();
+            paperlist.Dispose();
         }
 
         private void pcContent_Click(object sender, EventArgs e)
         {
             Video video = new Video("www\\content.wmv");
             video.ShowDialog();
+            video.Dispose();
         }
 
         private void pcExplain_Click(object sender, EventArgs e)
         { 
             Video video = new Video("www\\explain.wmv");
             video.ShowDialog();
+            video.Dispose();
         }
 
         private void pcExit_Click(object sender, EventArgs e)
