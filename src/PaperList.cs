@@ -30,10 +30,10 @@ namespace ixvanix
         private void PaperList_Load(object sender, EventArgs e)
         {
             Rectangle rec = System.Windows.Forms.Screen.GetWorkingArea(this);
-            // Centres in the working area, excluding the taskbar: 1920x1040 and 1024x728 give Left
-            // 448, Top 156.
-            this.Top = (rec.Height - Height) / 2;
-            this.Left = (rec.Width - Width) / 2;
+            // Centres in the working area, excluding the taskbar: 1920x1040 at 0,0 and 1024x728 give
+            // Left 448, Top 156.
+            this.Top = rec.Top + (rec.Height - Height) / 2;
+            this.Left = rec.Left + (rec.Width - Width) / 2;
         }
 
         //文字切换

@@ -43,16 +43,17 @@ namespace ixvanix
 
         /// <summary>
         /// The window has no border, so its size is the 1024×728 client area. On a 1920×1040
-        /// working area, Left = (1920-1024)/2 = 448 and Top = (1040-728)/2 = 156.
+        /// working area at 0,0, Left = (1920-1024)/2 = 448 and Top = (1040-728)/2 = 156; the
+        /// working area's own X and Y are added, for a taskbar at the top or left or another screen.
         /// </summary>
         private void Star_Load(object sender, EventArgs e)
         {
             //获取屏幕的工作区
             Rectangle rectangle = Screen.GetWorkingArea(this);
             //在垂直方向上使窗口居中
-            this.Top = (rectangle.Height - this.Height) / 2;
+            this.Top = rectangle.Top + (rectangle.Height - this.Height) / 2;
             //在水平方向上使窗口居中
-            this.Left = (rectangle.Width - this.Width) / 2;
+            this.Left = rectangle.Left + (rectangle.Width - this.Width) / 2;
         }
 
         /// <summary>

@@ -50,8 +50,8 @@ namespace ixvanix.Tests
             {
                 star.Show();
                 System.Drawing.Rectangle area = Screen.GetWorkingArea(star);
-                Assert.Equal((area.Width - star.Width) / 2, star.Left);
-                Assert.Equal((area.Height - star.Height) / 2, star.Top);
+                Assert.Equal(area.X + (area.Width - star.Width) / 2, star.Left);
+                Assert.Equal(area.Y + (area.Height - star.Height) / 2, star.Top);
             }
         }
 
