@@ -172,7 +172,7 @@ namespace ixvanix
             this.pcExam1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pcExam1.Location = new System.Drawing.Point(197, 241);
             this.pcExam1.Name = "pcExam1";
-            this.pcExam1.Size = new System.Drawing.Size(0x10f, 0x66);
+            this.pcExam1.Size = new System.Drawing.Size(271, 102);
             this.pcExam1.TabIndex = 0;
             this.pcExam1.TabStop = false;
             this.pcExam1.Click += new System.EventHandler(this.pcExam_Click);
@@ -182,7 +182,7 @@ namespace ixvanix
             this.pcExit.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pcExit.Location = new System.Drawing.Point(557, 385);
             this.pcExit.Name = "pcExit";
-            this.pcExit.Size = new System.Drawing.Size(0x10f, 0x66);
+            this.pcExit.Size = new System.Drawing.Size(271, 102);
             this.pcExit.TabIndex = 1;
             this.pcExit.TabStop = false;
             this.pcExit.Click += new System.EventHandler(this.pcExit_Click);
@@ -192,7 +192,7 @@ namespace ixvanix
             this.pcContent1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pcContent1.Location = new System.Drawing.Point(557, 241);
             this.pcContent1.Name = "pcContent1";
-            this.pcContent1.Size = new System.Drawing.Size(0x10f, 0x66);
+            this.pcContent1.Size = new System.Drawing.Size(271, 102);
             this.pcContent1.TabIndex = 0;
             this.pcContent1.TabStop = false;
             this.pcContent1.Click += new System.EventHandler(this.pcContent_Click);
@@ -202,7 +202,7 @@ namespace ixvanix
             this.pcExam.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pcExam.Location = new System.Drawing.Point(197, 241);
             this.pcExam.Name = "pcExam";
-            this.pcExam.Size = new System.Drawing.Size(0x10f, 0x66);
+            this.pcExam.Size = new System.Drawing.Size(271, 102);
             this.pcExam.TabIndex = 1;
             this.pcExam.TabStop = false;
             this.pcExam.Click += new System.EventHandler(this.pcExam_Click);
@@ -212,7 +212,7 @@ namespace ixvanix
             this.pcExplain1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pcExplain1.Location = new System.Drawing.Point(197, 385);
             this.pcExplain1.Name = "pcExplain1";
-            this.pcExplain1.Size = new System.Drawing.Size(0x10f, 0x66);
+            this.pcExplain1.Size = new System.Drawing.Size(271, 102);
             this.pcExplain1.TabIndex = 0;
             this.pcExplain1.TabStop = false;
             this.pcExplain1.Click += new System.EventHandler(this.pcExplain_Click);
@@ -222,7 +222,7 @@ namespace ixvanix
             this.pcContent.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pcContent.Location = new System.Drawing.Point(557, 241);
             this.pcContent.Name = "pcContent";
-            this.pcContent.Size = new System.Drawing.Size(0x10f, 0x66);
+            this.pcContent.Size = new System.Drawing.Size(271, 102);
             this.pcContent.TabIndex = 1;
             this.pcContent.TabStop = false;
             this.pcContent.Click += new System.EventHandler(this.pcContent_Click);
@@ -232,7 +232,7 @@ namespace ixvanix
             this.pcExplain.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pcExplain.Location = new System.Drawing.Point(197, 385);
             this.pcExplain.Name = "pcExplain";
-            this.pcExplain.Size = new System.Drawing.Size(0x10f, 0x66);
+            this.pcExplain.Size = new System.Drawing.Size(271, 102);
             this.pcExplain.TabIndex = 0;
             this.pcExplain.TabStop = false;
             this.pcExplain.Click += new System.EventHandler(this.pcExplain_Click);
@@ -242,7 +242,7 @@ namespace ixvanix
             this.pcExit1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pcExit1.Location = new System.Drawing.Point(557, 385);
             this.pcExit1.Name = "pcExit1";
-            this.pcExit1.Size = new System.Drawing.Size(0x10f, 0x66);
+            this.pcExit1.Size = new System.Drawing.Size(271, 102);
             this.pcExit1.TabIndex = 1;
             this.pcExit1.TabStop = false;
             this.pcExit1.Click += new System.EventHandler(this.pcExit_Click);
@@ -251,7 +251,7 @@ namespace ixvanix
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
-            base.ClientSize = new System.Drawing.Size(0x400, 0x2d8);
+            base.ClientSize = new System.Drawing.Size(1024, 728);
             base.Controls.Add(this.pcContent);
             base.Controls.Add(this.pcExam);
             base.Controls.Add(this.pcExit);
