@@ -33,8 +33,7 @@ namespace ixvanix
             // the body like a title bar. The picture boxes get their own hit tests.
             if (m.Msg == 0x84)
             {
-                IntPtr result = m.Result;
-                if (result.ToInt32() == 1)
+                if (m.Result.ToInt32() == 1)
                 {
                     m.Result = new IntPtr(2);
                 }
