@@ -165,7 +165,7 @@ namespace ixvanix
             ((System.ComponentModel.ISupportInitialize)(this.pcContent)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcExplain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcExit1)).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
 
             this.pcExam1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pcExam1.BackgroundImage")));
             this.pcExam1.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -247,23 +247,23 @@ namespace ixvanix
             this.pcExit1.Click += new System.EventHandler(this.pcExit_Click);
             this.pcExit1.MouseLeave += new System.EventHandler(this.pcExit1_MouseLeave);
 
-            base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
-            base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
-            base.ClientSize = new System.Drawing.Size(1024, 728);
-            base.Controls.Add(this.pcContent);
-            base.Controls.Add(this.pcExam);
-            base.Controls.Add(this.pcExit);
-            base.Controls.Add(this.pcExplain);
-            base.Controls.Add(this.pcExplain1);
-            base.Controls.Add(this.pcContent1);
-            base.Controls.Add(this.pcExam1);
-            base.Controls.Add(this.pcExit1);
-            base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            base.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            base.Name = "Star";
+            this.ClientSize = new System.Drawing.Size(1024, 728);
+            this.Controls.Add(this.pcContent);
+            this.Controls.Add(this.pcExam);
+            this.Controls.Add(this.pcExit);
+            this.Controls.Add(this.pcExplain);
+            this.Controls.Add(this.pcExplain1);
+            this.Controls.Add(this.pcContent1);
+            this.Controls.Add(this.pcExam1);
+            this.Controls.Add(this.pcExit1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "Star";
             this.Text = "Star";
-            base.Load += new System.EventHandler(this.Star_Load);
+            this.Load += new System.EventHandler(this.Star_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pcExam1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcExit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcContent1)).EndInit();
@@ -272,7 +272,7 @@ namespace ixvanix
             ((System.ComponentModel.ISupportInitialize)(this.pcContent)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcExplain)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcExit1)).EndInit();
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }
